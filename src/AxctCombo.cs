@@ -13,6 +13,24 @@ namespace AxCTCOMBOLib
     {
     }
 
+    AxctComboEventMulticaster eventMulticaster;
+
+    AxHost.ConnectionPointCookie cookie;
+
+    /// <summary>
+    /// AxHost calls this once it has created the control: the multicaster becomes its event sink.
+    /// </summary>
+    protected override void CreateSink()
+    {
+      this.eventMulticaster = new AxctComboEventMulticaster(this);
+      this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(CTCOMBOLib._DctComboEvents));
+    }
+
+    protected override void DetachSink()
+    {
+      this.cookie.Disconnect();
+    }
+
     public event EventHandler FirstDraw;
     public event EventHandler MouseOn;
     public event EventHandler Scroll;
